@@ -1,5 +1,3 @@
-using System.Runtime.CompilerServices;
-
 #nullable enable
 namespace Autodesk.Revit.Proxy.DB.Structure
 {
